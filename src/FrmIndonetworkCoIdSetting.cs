@@ -3,6 +3,7 @@ using Sunny.UI;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace Obsalin {
@@ -106,7 +107,7 @@ namespace Obsalin {
                 Session.Cfg.IntervalDetailMax = Convert.ToInt32(IntervalDetailMax.Text);
 
                 Session.Cfg.FilterUrls = FilterUrls.Text;
-                Session.LastUpdate = DateTime.Now;
+                Session.LastUpdate = DateTime.UtcNow;
             }
             catch (Exception ex) {
                 App.Debug(string.Format(Module1.SERT("ॵेॐृआॕृ॒॒ॏैुआॕ॒ृॖआढ़खज़आजआढ़गज़", 1722747174), num, ex.Message), Module1.SERT("熈熯熧熮", 1880453569));
@@ -167,7 +168,7 @@ namespace Obsalin {
                 if (!string.IsNullOrEmpty(PhoneFormat.Text) && !string.IsNullOrEmpty(FilterPhoneInitial.Text)) {
                     string prefix = StringHelper.GetBetween(PhoneFormat.Text, Module1.SERT("䘞", 1916421686), Module1.SERT("쀯", 1212661766));
                     if (!string.IsNullOrEmpty(FilterPhoneInitial.Text)) {
-                        string[] phoneListA = FilterPhoneInitial.Text.Split(Module1.SERT("\uDB98", 1399184291), StringSplitOptions.None);
+                        string[] phoneListA = FilterPhoneInitial.Text.Split(new[] { Module1.SERT("\uDB98", 1399184291) }, StringSplitOptions.None);
                         var phoneListStr = new List<string>();
                         foreach (string item in phoneListA) {
                             phoneListStr.Add(prefix + item + Module1.SERT("钄钄", 1418237180));
@@ -180,6 +181,306 @@ namespace Obsalin {
                 App.Debug(Module1.SERT("", 1835921868) + ex.Message, Module1.SERT("욲욅욅욘욅", 113493751));
             }
             FilterPhoneInitialInfo.Text = phoneList + Module1.SERT("Ꞔꟊ", 1995024362) + BaseConfig<CT>.Current.PhoneInitial;
+        }
+
+        private void InitializeComponent() {
+            this.Tab1 = new UITabControl();
+            this.TabOptions = new TabPage();
+            this.TabFilters = new TabPage();
+            this.LblLogin = new UILabel();
+            this.LblUsername = new UILabel();
+            this.Username = new UITextBox();
+            this.LblPassword = new UILabel();
+            this.Password = new UITextBox();
+            this.LblOptions = new UILabel();
+            this.IsSaveOnlyHasPhone = new UICheckBox();
+            this.LblPhoneFormat = new UILabel();
+            this.PhoneFormat = new UIComboBox();
+            this.LblFilterPhoneInitial = new UILabel();
+            this.FilterPhoneInitial = new UITextBox();
+            this.FilterPhoneInitialInfo = new UILabel();
+            this.LblInterval = new UILabel();
+            this.LblIntervalList = new UILabel();
+            this.IntervalListMin = new UITextBox();
+            this.uiLabel11 = new UILabel();
+            this.IntervalListMax = new UITextBox();
+            this.LblSecond1 = new UILabel();
+            this.LblIntervalNextPage = new UILabel();
+            this.IntervalNextPageMin = new UITextBox();
+            this.uiLabel7 = new UILabel();
+            this.IntervalNextPageMax = new UITextBox();
+            this.LblSecond2 = new UILabel();
+            this.LblIntervalDetail = new UILabel();
+            this.IntervalDetailMin = new UITextBox();
+            this.uiLabel1 = new UILabel();
+            this.IntervalDetailMax = new UITextBox();
+            this.LblSecond3 = new UILabel();
+            this.BtnReset = new UISymbolButton();
+            this.LblFilterUrls = new UILabel();
+            this.FilterUrls = new UITextBox();
+            this.Tab1.SuspendLayout();
+            this.TabOptions.SuspendLayout();
+            this.TabFilters.SuspendLayout();
+            this.SuspendLayout();
+            //
+            // Tab1
+            //
+            this.Tab1.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+            this.Tab1.Controls.Add(this.TabOptions);
+            this.Tab1.Controls.Add(this.TabFilters);
+            this.Tab1.Location = new Point(0, 0);
+            this.Tab1.Name = "Tab1";
+            this.Tab1.Size = new Size(560, 435);
+            //
+            // TabOptions
+            //
+            this.TabOptions.Controls.Add(this.LblLogin);
+            this.TabOptions.Controls.Add(this.LblUsername);
+            this.TabOptions.Controls.Add(this.Username);
+            this.TabOptions.Controls.Add(this.LblPassword);
+            this.TabOptions.Controls.Add(this.Password);
+            this.TabOptions.Controls.Add(this.LblOptions);
+            this.TabOptions.Controls.Add(this.IsSaveOnlyHasPhone);
+            this.TabOptions.Controls.Add(this.LblPhoneFormat);
+            this.TabOptions.Controls.Add(this.PhoneFormat);
+            this.TabOptions.Controls.Add(this.LblFilterPhoneInitial);
+            this.TabOptions.Controls.Add(this.FilterPhoneInitial);
+            this.TabOptions.Controls.Add(this.FilterPhoneInitialInfo);
+            this.TabOptions.Controls.Add(this.LblInterval);
+            this.TabOptions.Controls.Add(this.LblIntervalList);
+            this.TabOptions.Controls.Add(this.IntervalListMin);
+            this.TabOptions.Controls.Add(this.uiLabel11);
+            this.TabOptions.Controls.Add(this.IntervalListMax);
+            this.TabOptions.Controls.Add(this.LblSecond1);
+            this.TabOptions.Controls.Add(this.LblIntervalNextPage);
+            this.TabOptions.Controls.Add(this.IntervalNextPageMin);
+            this.TabOptions.Controls.Add(this.uiLabel7);
+            this.TabOptions.Controls.Add(this.IntervalNextPageMax);
+            this.TabOptions.Controls.Add(this.LblSecond2);
+            this.TabOptions.Controls.Add(this.LblIntervalDetail);
+            this.TabOptions.Controls.Add(this.IntervalDetailMin);
+            this.TabOptions.Controls.Add(this.uiLabel1);
+            this.TabOptions.Controls.Add(this.IntervalDetailMax);
+            this.TabOptions.Controls.Add(this.LblSecond3);
+            this.TabOptions.Controls.Add(this.BtnReset);
+            this.TabOptions.Name = "TabOptions";
+            //
+            // TabFilters
+            //
+            this.TabFilters.Controls.Add(this.LblFilterUrls);
+            this.TabFilters.Controls.Add(this.FilterUrls);
+            this.TabFilters.Name = "TabFilters";
+            //
+            // LblLogin
+            //
+            this.LblLogin.Location = new Point(15, 10);
+            this.LblLogin.Name = "LblLogin";
+            this.LblLogin.Size = new Size(300, 23);
+            //
+            // LblUsername
+            //
+            this.LblUsername.Location = new Point(30, 40);
+            this.LblUsername.Name = "LblUsername";
+            this.LblUsername.Size = new Size(110, 23);
+            //
+            // Username
+            //
+            this.Username.Location = new Point(150, 37);
+            this.Username.Name = "Username";
+            this.Username.Size = new Size(250, 23);
+            //
+            // LblPassword
+            //
+            this.LblPassword.Location = new Point(30, 70);
+            this.LblPassword.Name = "LblPassword";
+            this.LblPassword.Size = new Size(110, 23);
+            //
+            // Password
+            //
+            this.Password.Location = new Point(150, 67);
+            this.Password.Name = "Password";
+            this.Password.Size = new Size(250, 23);
+            this.Password.PasswordChar = '*';
+            //
+            // LblOptions
+            //
+            this.LblOptions.Location = new Point(15, 105);
+            this.LblOptions.Name = "LblOptions";
+            this.LblOptions.Size = new Size(300, 23);
+            //
+            // IsSaveOnlyHasPhone
+            //
+            this.IsSaveOnlyHasPhone.Location = new Point(30, 132);
+            this.IsSaveOnlyHasPhone.Name = "IsSaveOnlyHasPhone";
+            this.IsSaveOnlyHasPhone.Size = new Size(400, 24);
+            this.IsSaveOnlyHasPhone.CheckedChanged += new EventHandler(this.IsSaveOnlyHasPhone_CheckedChanged);
+            //
+            // LblPhoneFormat
+            //
+            this.LblPhoneFormat.Location = new Point(30, 165);
+            this.LblPhoneFormat.Name = "LblPhoneFormat";
+            this.LblPhoneFormat.Size = new Size(110, 23);
+            this.LblPhoneFormat.Text = "Phone format";
+            //
+            // PhoneFormat
+            //
+            this.PhoneFormat.Location = new Point(150, 162);
+            this.PhoneFormat.Name = "PhoneFormat";
+            this.PhoneFormat.Size = new Size(250, 23);
+            this.PhoneFormat.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.PhoneFormat.Items.AddRange(new object[] { "+62 8xx-xxxx-xxxx", "08xx-xxxx-xxxx", "628xxxxxxxxxx" });
+            this.PhoneFormat.SelectedIndexChanged += new EventHandler(this.PhoneFormat_SelectedIndexChanged);
+            //
+            // LblFilterPhoneInitial
+            //
+            this.LblFilterPhoneInitial.Location = new Point(30, 195);
+            this.LblFilterPhoneInitial.Name = "LblFilterPhoneInitial";
+            this.LblFilterPhoneInitial.Size = new Size(110, 23);
+            this.LblFilterPhoneInitial.Text = "Phone initials";
+            //
+            // FilterPhoneInitial
+            //
+            this.FilterPhoneInitial.Location = new Point(150, 192);
+            this.FilterPhoneInitial.Name = "FilterPhoneInitial";
+            this.FilterPhoneInitial.Size = new Size(250, 23);
+            this.FilterPhoneInitial.TextChanged += new EventHandler(this.FilterPhoneInitial_TextChanged);
+            //
+            // FilterPhoneInitialInfo
+            //
+            this.FilterPhoneInitialInfo.Location = new Point(30, 222);
+            this.FilterPhoneInitialInfo.Name = "FilterPhoneInitialInfo";
+            this.FilterPhoneInitialInfo.Size = new Size(510, 23);
+            //
+            // LblInterval
+            //
+            this.LblInterval.Location = new Point(15, 255);
+            this.LblInterval.Name = "LblInterval";
+            this.LblInterval.Size = new Size(300, 23);
+            //
+            // LblIntervalList
+            //
+            this.LblIntervalList.Location = new Point(30, 285);
+            this.LblIntervalList.Name = "LblIntervalList";
+            this.LblIntervalList.Size = new Size(110, 23);
+            //
+            // IntervalListMin
+            //
+            this.IntervalListMin.Location = new Point(150, 282);
+            this.IntervalListMin.Name = "IntervalListMin";
+            this.IntervalListMin.Size = new Size(60, 23);
+            //
+            // uiLabel11
+            //
+            this.uiLabel11.Location = new Point(215, 285);
+            this.uiLabel11.Name = "uiLabel11";
+            this.uiLabel11.Size = new Size(15, 23);
+            this.uiLabel11.Text = "-";
+            //
+            // IntervalListMax
+            //
+            this.IntervalListMax.Location = new Point(235, 282);
+            this.IntervalListMax.Name = "IntervalListMax";
+            this.IntervalListMax.Size = new Size(60, 23);
+            //
+            // LblSecond1
+            //
+            this.LblSecond1.Location = new Point(300, 285);
+            this.LblSecond1.Name = "LblSecond1";
+            this.LblSecond1.Size = new Size(100, 23);
+            //
+            // LblIntervalNextPage
+            //
+            this.LblIntervalNextPage.Location = new Point(30, 315);
+            this.LblIntervalNextPage.Name = "LblIntervalNextPage";
+            this.LblIntervalNextPage.Size = new Size(110, 23);
+            //
+            // IntervalNextPageMin
+            //
+            this.IntervalNextPageMin.Location = new Point(150, 312);
+            this.IntervalNextPageMin.Name = "IntervalNextPageMin";
+            this.IntervalNextPageMin.Size = new Size(60, 23);
+            //
+            // uiLabel7
+            //
+            this.uiLabel7.Location = new Point(215, 315);
+            this.uiLabel7.Name = "uiLabel7";
+            this.uiLabel7.Size = new Size(15, 23);
+            this.uiLabel7.Text = "-";
+            //
+            // IntervalNextPageMax
+            //
+            this.IntervalNextPageMax.Location = new Point(235, 312);
+            this.IntervalNextPageMax.Name = "IntervalNextPageMax";
+            this.IntervalNextPageMax.Size = new Size(60, 23);
+            //
+            // LblSecond2
+            //
+            this.LblSecond2.Location = new Point(300, 315);
+            this.LblSecond2.Name = "LblSecond2";
+            this.LblSecond2.Size = new Size(100, 23);
+            //
+            // LblIntervalDetail
+            //
+            this.LblIntervalDetail.Location = new Point(30, 345);
+            this.LblIntervalDetail.Name = "LblIntervalDetail";
+            this.LblIntervalDetail.Size = new Size(110, 23);
+            //
+            // IntervalDetailMin
+            //
+            this.IntervalDetailMin.Location = new Point(150, 342);
+            this.IntervalDetailMin.Name = "IntervalDetailMin";
+            this.IntervalDetailMin.Size = new Size(60, 23);
+            //
+            // uiLabel1
+            //
+            this.uiLabel1.Location = new Point(215, 345);
+            this.uiLabel1.Name = "uiLabel1";
+            this.uiLabel1.Size = new Size(15, 23);
+            this.uiLabel1.Text = "-";
+            //
+            // IntervalDetailMax
+            //
+            this.IntervalDetailMax.Location = new Point(235, 342);
+            this.IntervalDetailMax.Name = "IntervalDetailMax";
+            this.IntervalDetailMax.Size = new Size(60, 23);
+            //
+            // LblSecond3
+            //
+            this.LblSecond3.Location = new Point(300, 345);
+            this.LblSecond3.Name = "LblSecond3";
+            this.LblSecond3.Size = new Size(100, 23);
+            //
+            // BtnReset
+            //
+            this.BtnReset.Location = new Point(410, 340);
+            this.BtnReset.Name = "BtnReset";
+            this.BtnReset.Size = new Size(120, 30);
+            this.BtnReset.Click += new EventHandler(this.BtnReset_Click);
+            //
+            // LblFilterUrls
+            //
+            this.LblFilterUrls.Location = new Point(15, 10);
+            this.LblFilterUrls.Name = "LblFilterUrls";
+            this.LblFilterUrls.Size = new Size(500, 23);
+            //
+            // FilterUrls
+            //
+            this.FilterUrls.Location = new Point(15, 40);
+            this.FilterUrls.Name = "FilterUrls";
+            this.FilterUrls.Size = new Size(520, 360);
+            this.FilterUrls.Multiline = true;
+            this.FilterUrls.ScrollBars = ScrollBars.Vertical;
+            //
+            // FrmIndonetworkCoIdSetting
+            //
+            this.Controls.Add(this.Tab1);
+            this.Name = "FrmIndonetworkCoIdSetting";
+            this.Load += new EventHandler(this.FrmIndonetworkCoIdSetting_Load);
+            this.btnOK.Click += new EventHandler(this.btnOK_Click);
+            this.Tab1.ResumeLayout(false);
+            this.TabOptions.ResumeLayout(false);
+            this.TabFilters.ResumeLayout(false);
+            this.ResumeLayout(false);
         }
 
         protected override void Dispose(bool disposing) {

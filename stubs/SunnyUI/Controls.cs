@@ -1,0 +1,13 @@
+// Stand-in for the SunnyUI package, which the registry does not serve: its controls as the
+// plain Windows Forms controls they extend.
+using System.Windows.Forms;
+
+namespace Sunny.UI
+{
+    public class UITabControl : TabControl { }
+    public class UITextBox : TextBox { }
+    public class UILabel : Label { }
+    public class UISymbolButton : Button { }
+    public class UICheckBox : CheckBox { }
+    public class UIComboBox : ComboBox { }
+}
