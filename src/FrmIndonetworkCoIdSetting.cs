@@ -111,6 +111,8 @@ namespace Obsalin {
             }
             catch (Exception ex) {
                 App.Debug(string.Format(Module1.SERT("ॵेॐृआॕृ॒॒ॏैुआॕ॒ृॖआढ़खज़आजआढ़गज़", 1722747174), num, ex.Message), Module1.SERT("熈熯熧熮", 1880453569));
+                DialogResult = DialogResult.None;
+                MessageBox.Show(this, ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

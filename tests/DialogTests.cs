@@ -90,19 +90,30 @@ namespace Tests
         }
 
         [Fact]
-        public void Ok_with_a_non_numeric_interval_logs_and_keeps_the_intervals()
+        public void Ok_with_a_non_numeric_interval_shows_the_error_and_keeps_the_dialog_open()
         {
             var session = NewSession();
             var output = new StringWriter();
             var stdout = Console.Out;
             Console.SetOut(output);
+            string shown = null;
             try
             {
                 using (var form = Open(session))
+                using (var timer = new Timer { Interval = 200 })
                 {
+                    // Closes the error box that the click opens, noting its caption.
+                    timer.Tick += (s, e) =>
+                    {
+                        foreach (Form open in Application.OpenForms)
+                            if (open != form) { shown = open.Text; timer.Stop(); open.Close(); break; }
+                    };
+                    timer.Start();
                     Find(form, "IntervalListMin").Text = "abc";
                     Find(form, "IntervalListMax").Text = "7";
                     Find<Button>(form, "btnOK").PerformClick();
+                    Assert.Equal(DialogResult.None, form.DialogResult);
+                    Assert.Equal(form.Text, shown);
                 }
             }
             finally
