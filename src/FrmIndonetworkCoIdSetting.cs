@@ -77,12 +77,12 @@ namespace Obsalin {
 
         private void btnOK_Click(object sender, EventArgs e) {
 
-            int num = 0;
+            int step = 0;
             try {
                 Session.Cfg.PhoneFormat = PhoneFormat.Text;
                 Session.Cfg.FilterPhoneInitial = FilterPhoneInitial.Text;
 
-                num = 2;
+                step = 2;
                 if (IntervalListMin.Text == Module1.SERT("꧄", 526166516)) IntervalListMin.Text = Module1.SERT("쨜", 1960888877);
                 if (IntervalListMax.Text == Module1.SERT("룵", 1447672005)) IntervalListMax.Text = Module1.SERT("䈝", 201671208);
                 if (IntervalNextPageMin.Text == Module1.SERT("봆", 1404615990)) IntervalNextPageMin.Text = Module1.SERT("緘", 1107459561);
@@ -92,7 +92,7 @@ namespace Obsalin {
                 if (StringHelper.Right(FilterUrls.Text, 1) == Module1.SERT("헓", 2041959855)) FilterUrls.Text = StringHelper.Left(FilterUrls.Text, FilterUrls.Text.Length - 1);
 
 
-                num = 3;
+                step = 3;
                 Session.Cfg.Username = Username.Text;
                 Session.Cfg.Password = Password.Text.EncryptRSA(Module1.SERT("", 508380938));
                 Session.Cfg.IsSaveOnlyHasPhone = IsSaveOnlyHasPhone.Checked;
@@ -110,7 +110,7 @@ namespace Obsalin {
                 Session.LastUpdate = DateTime.UtcNow;
             }
             catch (Exception ex) {
-                App.Debug(string.Format(Module1.SERT("ॵेॐृआॕृ॒॒ॏैुआॕ॒ृॖआढ़खज़आजआढ़गज़", 1722747174), num, ex.Message), Module1.SERT("熈熯熧熮", 1880453569));
+                App.Debug(string.Format(Module1.SERT("ॵेॐृआॕृ॒॒ॏैुआॕ॒ृॖआढ़खज़आजआढ़गज़", 1722747174), step, ex.Message), Module1.SERT("熈熯熧熮", 1880453569));
                 DialogResult = DialogResult.None;
                 MessageBox.Show(this, ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
